@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Un4seen.Bass;
-using Un4seen.Bass.AddOn.Fx;
-using Un4seen.Bass.AddOn.Mix;
-using Un4seen.Bass.AddOn.Tags;
 using Un4seen.Bass.Misc;
 using System.Drawing;
 

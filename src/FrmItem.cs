@@ -202,9 +202,9 @@ namespace Avatar
                 // Accepts Keys 0x21–0x28 (PageUp through Down arrow), A–Z and F1–F12 as they are.
                 // Digits become "D0".."D9" and drop the "D". Any other key adds nothing and leaves
                 // a trailing "+", which KeyUp clears.
-                if (((e.KeyValue < 0x21) || (e.KeyValue > 40)) && (((e.KeyValue < 0x41) || (e.KeyValue > 90)) && ((e.KeyValue < 0x70) || (e.KeyValue > 0x7b))))
+                if ((((int)e.KeyCode < 0x21) || ((int)e.KeyCode > 40)) && ((((int)e.KeyCode < 0x41) || ((int)e.KeyCode > 90)) && (((int)e.KeyCode < 0x70) || ((int)e.KeyCode > 0x7b))))
                 {
-                    if ((e.KeyValue >= 0x30) && (e.KeyValue <= 0x39))
+                    if (((int)e.KeyCode >= 0x30) && ((int)e.KeyCode <= 0x39))
                     {
                         sb.Append(e.KeyCode.ToString().Substring(1));
                     }

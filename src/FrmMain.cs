@@ -106,7 +106,14 @@ namespace Avatar
             BASSHelper.Volume = (int)barEditVolume.EditValue;
             barToggleTopMost.Checked = IniHelper.GetBoolean("Main", "TopMost", true);
             this.TopMost = barToggleTopMost.Checked;
+            ApplyTileSetting();
+        }
 
+        /// <summary>
+        /// 按 Config.ini 设置按钮的布局、方向、行数和大小，FrmSetting 保存后也调用
+        /// </summary>
+        public void ApplyTileSetting()
+        {
             // A value of 0 selects the default layout mode, and any other value selects the
             // adaptive one.
             if (IniHelper.GetInt("Main", "LayoutMode", 0) == 0)

@@ -98,7 +98,11 @@ namespace Avatar
         /// </summary> 
         public static void OpenUrl(string url)
         {
-            Process.Start(url);
+            // Mono 不能用 Process.Start(url) 打开网址，Unix 上交给 xdg-open
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+            else
+                Process.Start(url);
         }
 
         /// <summary>

@@ -1,0 +1,13 @@
+namespace Avatar
+{
+    /// <summary>
+    /// 播放器状态
+    /// </summary>
+    public enum PlayStates
+    {
+        Stopped,
+        Paused,
+        Playing,
+        Stalled
+    }
+}
