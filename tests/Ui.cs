@@ -41,8 +41,10 @@ namespace Avatar.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(60000))
+                throw new TimeoutException("the test's window did not finish within a minute");
             if (error != null)
                 throw new Exception(error.Message, error);
         }

@@ -99,27 +99,7 @@ namespace DevExpress.XtraBars
         public BorderStyles Border { get; set; }
     }
 
-    /// <summary>Shown as a checked/unchecked button; a click flips Checked, then raises ItemClick.</summary>
-    public class BarToggleSwitchItem : BarItem
-    {
-        bool isChecked;
-        public bool Checked { get => isChecked; set { isChecked = value; UpdateViews(); } }
-
-        internal override void UpdateView(ToolStripItem view)
-        {
-            base.UpdateView(view);
-            if (view is ToolStripButton button) button.Checked = isChecked;
-            else if (view is ToolStripMenuItem menuItem) menuItem.Checked = isChecked;
-        }
-
-        internal override void OnClick(BarItemLink link)
-        {
-            Checked = !Checked;
-            base.OnClick(link);
-        }
-    }
-
-    /// <summary>A menu item with a check mark; a click flips Checked, then raises ItemClick.</summary>
+    /// <summary>A menu item with a check mark (a checked button in a bar); a click flips Checked, then raises ItemClick.</summary>
     public class BarCheckItem : BarItem
     {
         bool isChecked;
@@ -138,6 +118,9 @@ namespace DevExpress.XtraBars
             base.OnClick(link);
         }
     }
+
+    /// <summary>Shown as a checked/unchecked button, as BarCheckItem.</summary>
+    public class BarToggleSwitchItem : BarCheckItem { }
 
     /// <summary>A caption (bold label) in a menu.</summary>
     public class BarHeaderItem : BarItem

@@ -40,15 +40,18 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButtonImageOptions ImageOptions { get; } = new EditorButtonImageOptions();
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    /// <summary>A collection that tells its editor when it changes.</summary>
+    public class EditorCollection<T> : Collection<T>
     {
         internal event EventHandler Changed;
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
-        protected override void SetItem(int index, EditorButton item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        public void AddRange(T[] items) { foreach (T item in items) Add(item); }
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
     }
+
+    public class EditorButtonCollection : EditorCollection<EditorButton> { }
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -65,13 +68,5 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; }
     }
 
-    public class RadioGroupItemCollection : Collection<RadioGroupItem>
-    {
-        internal event EventHandler Changed;
-        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
-        protected override void SetItem(int index, RadioGroupItem item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
-        protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
-    }
+    public class RadioGroupItemCollection : EditorCollection<RadioGroupItem> { }
 }
