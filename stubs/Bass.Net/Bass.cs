@@ -276,11 +276,9 @@ namespace Un4seen.Bass
     /// <summary>Timer handed to BASSHelper; nothing is driven by it here.</summary>
     public class BASSTimer : Component
     {
-        public BASSTimer(int interval) { Interval = interval; }
-        public int Interval { get; }
-        public bool Enabled { get; private set; }
-        public void Start() { Enabled = true; }
-        public void Stop() { Enabled = false; }
+        public BASSTimer(int interval) { }
+        public void Start() { }
+        public void Stop() { }
     }
 
     public static class Utils
