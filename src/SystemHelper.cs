@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -57,10 +58,31 @@ namespace Avatar
         {
             // Matching is by process name only, so any other process with the same name, including
             // an unrelated one, counts as a running copy.
-            if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
+            string name = Process.GetCurrentProcess().ProcessName;
+            // Mono 把其他副本都列在运行时的名字下，Unix 上改数命令行运行 Avatar.exe 的进程
+            int count = Environment.OSVersion.Platform == PlatformID.Unix
+                ? Process.GetProcesses().Count(p => RunsFile(p.Id, name + ".exe"))
+                : Process.GetProcessesByName(name).Length;
+            if (count > 1)
             {
                 MB.Info("软件已经在运行了，不要重复打开哦~");
                 Environment.Exit(0);
+            }
+        }
+
+        /// <summary>
+        /// 进程的命令行（/proc/pid/cmdline）是否运行该文件：程序后第一个不是选项的参数
+        /// </summary>
+        private static bool RunsFile(int pid, string file)
+        {
+            try
+            {
+                string arg = File.ReadAllText("/proc/" + pid + "/cmdline").Split('\0').Skip(1).FirstOrDefault(a => !a.StartsWith("-"));
+                return arg != null && Path.GetFileName(arg) == file;
+            }
+            catch (Exception)
+            {
+                return false;   //进程已退出或不可读
             }
         }
 

@@ -40,8 +40,9 @@ namespace Avatar.Tests
                 Assert.Equal(PlayStates.Playing, BASSHelper.PlayState);
 
                 BarItem stop = Ui.Get<BarItem>(main, "barBtnStop");
-                Ui.Raise(stop, "ItemClick", new ItemClickEventArgs(stop, null));
+                Assert.Matches(@"BASS stop: .*1主持笑声\.mp3 at [0-4]\.\ds", Played(() => Ui.Raise(stop, "ItemClick", new ItemClickEventArgs(stop, null))));
                 Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
+                Assert.Equal("", Played(() => Ui.Raise(stop, "ItemClick", new ItemClickEventArgs(stop, null))));
             });
         }
 
@@ -99,12 +100,12 @@ namespace Avatar.Tests
 
                 Assert.Equal("多人笑声\r[Ctrl + B]", Tile(main, "tileItem3").Text);
                 Assert.Equal(new[] { "设置快捷键成功！" }, ui.Messages);
-                Message hotKey = Message.Create(main.Handle, 786, (IntPtr)3, IntPtr.Zero);
-                Assert.Contains("3多人笑声.mp3", Played(() => Ui.Call(main, "WndProc", hotKey)));
+                Assert.Contains("3多人笑声.mp3", Played(() => Ui.Press("ctrl+b")));
                 main.Close();
 
                 main = ui.StartMain();
                 Assert.Equal("多人笑声\r[Ctrl + B]", Tile(main, "tileItem3").Text);
+                Assert.Contains("3多人笑声.mp3", Played(() => Ui.Press("ctrl+b")));
                 ui.On<FrmItem>(f =>
                 {
                     Assert.Equal("Ctrl + B", f.txtHotkey.Text);
@@ -115,6 +116,7 @@ namespace Avatar.Tests
                 Ui.Raise(main.tileControl1, "RightItemClick", new TileItemEventArgs(Tile(main, "tileItem3")));
                 Assert.Equal("取消快捷键成功！", ui.Messages.Last());
                 Assert.Equal("多人笑声", Tile(main, "tileItem3").Text);
+                Assert.Equal("", Played(() => Ui.Press("ctrl+b")));
             });
         }
 

@@ -1,4 +1,8 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +29,53 @@ namespace Avatar.Tests
                     Enumerable.Range(0, main.tileControl1.Groups.Count).Select(i => main.tileControl1.Groups[i].Text));
                 Assert.NotEqual("", IniHelper.GetString("Main", RegHistory.ComputerName, ""));
             });
+        }
+
+        [Fact]
+        public void ASecondStartIsRefusedWhileTheFirstRuns()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory, ini = Path.Combine(dir, "Config.ini");
+            File.Delete(ini);
+            Process first = Start(dir), second = null;
+            try
+            {
+                Assert.True(Until(() => File.Exists(ini)), "the first copy wrote no trial entry");
+                File.Delete(ini);
+                second = Start(dir);
+                // Return is sent to the message box's OK (no other window is named OK), wherever the
+                // first copy's windows lie, until the second copy ends.
+                Assert.True(Until(() =>
+                {
+                    string ok = Ui.Xdotool("search --onlyvisible --name ^OK$");
+                    if (ok != "") Ui.Xdotool("key --window " + ok.Split('\n')[0] + " Return");
+                    return second.WaitForExit(500);
+                }), "the second copy did not end with a message");
+                Assert.Equal(0, second.ExitCode);
+                Assert.False(File.Exists(ini));
+                Assert.False(first.HasExited);
+            }
+            finally
+            {
+                foreach (Process copy in new[] { first, second })
+                    if (copy != null && !copy.HasExited) copy.Kill();
+                File.Delete(ini);
+            }
+        }
+
+        private static Process Start(string dir)
+        {
+            return Process.Start(new ProcessStartInfo("mono", "Avatar.exe") { WorkingDirectory = dir, UseShellExecute = false });
+        }
+
+        private static bool Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                if (DateTime.Now > end) return false;
+                Thread.Sleep(100);
+            }
+            return true;
         }
 
         [Fact]

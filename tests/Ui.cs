@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -137,6 +138,24 @@ namespace Avatar.Tests
             main.Show();
             Wait(100);
             return main;
+        }
+
+        /// <summary>Runs xdotool on the display, as a user's keys and clicks, and gives what it prints.</summary>
+        public static string Xdotool(string args)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output.Trim();
+            }
+        }
+
+        /// <summary>Presses keys on the display (global, as a user does) and pumps the queue for what they bring.</summary>
+        public static void Press(string keys)
+        {
+            Xdotool("key " + keys);
+            Wait(500);
         }
 
         /// <summary>A private field of an object, such as a form's control.</summary>

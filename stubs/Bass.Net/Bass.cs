@@ -4,11 +4,14 @@
 // "fmt " byte rate and "data" size) or, for files without one (e.g. .mp3), a default of 3 seconds
 // at a nominal byte rate. Each time a channel starts playing, one line goes to standard output:
 //   BASS play: <file> volume <GVOL_STREAM/100>%
+// and each time BASS_ChannelStop or BASS_Stop stops a channel that is playing or paused, one more:
+//   BASS stop: <file> at <position in seconds, one decimal>s
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -67,12 +70,14 @@ namespace Un4seen.Bass
 
         public static bool BASS_Stop()
         {
+            var lines = new List<string>();
             lock (Gate)
             {
-                foreach (Channel c in Channels.Values) { c.Pos = c.Position; c.Clock.Reset(); c.Paused = false; }
+                foreach (Channel c in Channels.Values) lines.Add(Halt(c));
                 error = BASSError.BASS_OK;
-                return true;
             }
+            foreach (string line in lines) if (line != null) WriteLine(line);
+            return true;
         }
 
         public static BASSError BASS_ErrorGetCode() { lock (Gate) return error; }
@@ -184,15 +189,25 @@ namespace Un4seen.Bass
 
         public static bool BASS_ChannelStop(int handle)
         {
+            string line;
             lock (Gate)
             {
                 Channel c = Get(handle);
                 if (c == null) return false;
-                c.Pos = c.Position;
-                c.Clock.Reset();
-                c.Paused = false;
-                return true;
+                line = Halt(c);
             }
+            if (line != null) WriteLine(line);
+            return true;
+        }
+
+        // Stops c; gives the stop line when it was playing or paused, else null.
+        static string Halt(Channel c)
+        {
+            bool active = ActiveOf(c) != BASSActive.BASS_ACTIVE_STOPPED;
+            c.Pos = c.Position;
+            c.Clock.Reset();
+            c.Paused = false;
+            return active ? "BASS stop: " + c.File + " at " + (c.Pos / c.Rate).ToString("0.0", CultureInfo.InvariantCulture) + "s" : null;
         }
 
         public static BASSActive BASS_ChannelIsActive(int handle)
