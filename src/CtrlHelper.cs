@@ -128,9 +128,9 @@ namespace Avatar
         /// <param name="e"></param>
         public static void TextEdit_KeyPress(object sender, KeyPressEventArgs e)
         {
+            // 只拒绝这个键，已输入的内容保留
             if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != '-')
             {
-                ((sender as DevExpress.XtraEditors.TextEdit)).Text = "";
                 e.Handled = true;
             }
 
@@ -138,7 +138,6 @@ namespace Avatar
             {
                 if ((sender as DevExpress.XtraEditors.TextEdit).Text != "")
                 {
-                    ((sender as DevExpress.XtraEditors.TextEdit)).Text = "";
                     e.Handled = true;
                 }
             }
@@ -146,7 +145,6 @@ namespace Avatar
             //只能输入一个小数点  
             if (e.KeyChar == '.' && ((DevExpress.XtraEditors.TextEdit)sender).Text.IndexOf('.') != -1)
             {
-                ((sender as DevExpress.XtraEditors.TextEdit)).Text = "";
                 e.Handled = true;
             }
 
@@ -160,7 +158,6 @@ namespace Avatar
             //负号前不能是小数点
             if (((DevExpress.XtraEditors.TextEdit)sender).Text == "-" && e.KeyChar == '.')
             {
-                ((sender as DevExpress.XtraEditors.TextEdit)).Text = "";
                 e.Handled = true;
             }
         }
@@ -172,9 +169,9 @@ namespace Avatar
         /// <param name="e"></param>
         public static void ComboBoxEdit_KeyPress(object sender, KeyPressEventArgs e)
         {
+            // 只拒绝这个键，已输入的内容保留
             if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8 && e.KeyChar != '.' && e.KeyChar != '-')
             {
-                ((sender as DevExpress.XtraEditors.ComboBoxEdit)).Text = "";
                 e.Handled = true;
             }
 
@@ -182,7 +179,6 @@ namespace Avatar
             {
                 if ((sender as DevExpress.XtraEditors.ComboBoxEdit).Text != "")
                 {
-                    ((sender as DevExpress.XtraEditors.ComboBoxEdit)).Text = "";
                     e.Handled = true;
                 }
             }
@@ -190,7 +186,6 @@ namespace Avatar
             //只能输入一个小数点  
             if (e.KeyChar == '.' && ((DevExpress.XtraEditors.ComboBoxEdit)sender).Text.IndexOf('.') != -1)
             {
-                ((sender as DevExpress.XtraEditors.ComboBoxEdit)).Text = "";
                 e.Handled = true;
             }
 
@@ -204,7 +199,6 @@ namespace Avatar
             //负号前不能是小数点
             if (((DevExpress.XtraEditors.ComboBoxEdit)sender).Text == "-" && e.KeyChar == '.')
             {
-                ((sender as DevExpress.XtraEditors.ComboBoxEdit)).Text = "";
                 e.Handled = true;
             }
         }

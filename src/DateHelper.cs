@@ -39,6 +39,9 @@ namespace Avatar
         {
             string str = "";
 
+            if (stopwatch.Elapsed.Days > 0)
+                str += stopwatch.Elapsed.Days + " 天 ";
+
             if (stopwatch.Elapsed.Hours > 0)
                 str += stopwatch.Elapsed.Hours + " 时 ";
 
@@ -61,7 +64,7 @@ namespace Avatar
         /// <returns></returns>
         public static string FormatTime(TimeSpan timeSpan)
         {
-            return timeSpan.ToString().Substring(0, 8);
+            return ((int)timeSpan.TotalHours).ToString("00") + timeSpan.ToString(@"\:mm\:ss");
         }
         #endregion
 

@@ -83,8 +83,6 @@ namespace Avatar
         /// <param name="dgv"></param>
         public static void Setting(DataGridView dgv, bool isFullRowSelect = true, bool isReadOnly = true)
         {
-            // isFullRowSelect is not read here; selection mode is always set to full-row further
-            // down.
             dgv.ReadOnly = isReadOnly;
 
             //设置整体界面风格
@@ -123,8 +121,8 @@ namespace Avatar
             //允许修改表头样式
             dgv.EnableHeadersVisualStyles = false;
 
-            //全行选择
-            dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            //全行选择或单格选择
+            dgv.SelectionMode = isFullRowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
 
             //在每行的第一个单元上面显示行号
             dgv.RowPostPaint += new DataGridViewRowPostPaintEventHandler(RowPostPaint);
@@ -371,9 +369,9 @@ namespace Avatar
         /// </summary>
         public static decimal GetDecimal(DataGridView dgv, int row, string fieldName)
         {
-            // Putting "0" in front makes an empty or null cell parse as 0, and "12.5" becomes
-            // "012.5". A negative value becomes "0-5", which fails to parse, so it returns 0.
-            try { return Convert.ToDecimal("0" + dgv.Rows[row].Cells[fieldName].Value); }
+            // A null cell converts to 0, and an empty or DBNull cell throws and returns 0; a
+            // negative value such as -5 converts as it is.
+            try { return Convert.ToDecimal(dgv.Rows[row].Cells[fieldName].Value); }
             catch { return 0; }
         }
 
@@ -382,7 +380,7 @@ namespace Avatar
         /// </summary>
         public static decimal GetDecimal(DataGridView dgv, string fieldName)
         {
-            try { return dgv.CurrentRow != null ? Convert.ToDecimal("0" + dgv.CurrentRow.Cells[fieldName].Value) : 0; }
+            try { return dgv.CurrentRow != null ? Convert.ToDecimal(dgv.CurrentRow.Cells[fieldName].Value) : 0; }
             catch { return 0; }
         }
 
@@ -391,7 +389,7 @@ namespace Avatar
         /// </summary>
         public static int GetInt(DataGridView dgv, int row, string fieldName)
         {
-            try { return Convert.ToInt32("0" + dgv.Rows[row].Cells[fieldName].Value); }
+            try { return Convert.ToInt32(dgv.Rows[row].Cells[fieldName].Value); }
             catch { return 0; }
         }
 
@@ -401,8 +399,8 @@ namespace Avatar
         public static int GetInt(DataGridView dgv, string fieldName)
         {
             // This has no try/catch, unlike the other numeric readers, so text that does not parse
-            // throws.
-            return dgv.CurrentRow != null ? Convert.ToInt32("0" + dgv.CurrentRow.Cells[fieldName].Value) : 0;
+            // throws. An empty or null cell is read as "0".
+            return dgv.CurrentRow != null ? Convert.ToInt32(Convert.ToString(dgv.CurrentRow.Cells[fieldName].Value).PadLeft(1, '0')) : 0;
         }
 
         /// <summary>
@@ -531,7 +529,6 @@ namespace Avatar
                 // Row numbers start at 1 for display, so e.RowIndex 0 is shown as "1".
                 string rowIdx = (e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture);
                 Font font = (sender as DataGridView).DefaultCellStyle.Font;
-                // The brush is not disposed, so each painted row creates a new GDI brush.
                 SolidBrush b = new SolidBrush((sender as DataGridView).RowHeadersDefaultCellStyle.ForeColor);
                 // Fixed offsets of 20 and 4 pixels from the row's top-left keep the number in the
                 // same spot, given the 45-pixel row header.
@@ -539,6 +536,7 @@ namespace Avatar
                 float y = e.RowBounds.Location.Y + 4; //稳定高度
 
                 e.Graphics.DrawString(rowIdx, font, b, x, y);
+                b.Dispose();
             }
             catch (Exception ex)
             {

@@ -162,8 +162,8 @@ namespace Avatar
                     FileInfo file = new FileInfo(this.openFileDialog1.FileName);
                     this.txtSoundPath.Text = file.Name;
                     // Setting the caption fires txtItemText_EditValueChanged, which updates the
-                    // tile, e.g. "boom.wav" gives "boom".
-                    this.txtItemText.Text = file.Name.Replace(file.Extension, "");
+                    // tile, e.g. "boom.wav" gives "boom", and "boom" stays "boom".
+                    this.txtItemText.Text = Path.GetFileNameWithoutExtension(file.Name);
                     // The INI key is the item name itself and the value is the sound file name;
                     // the tile's Tag holds the same name.
                     IniHelper.WriteString("Main", this.txtItemName.Text, file.Name);
@@ -272,33 +272,34 @@ namespace Avatar
             }
             else
             {
-                // "Ctrl + Shift + F5" splits into "Ctrl ", " Shift ", " F5". The modifier flags
-                // are Alt=1, Ctrl=2 and Shift=4, so this gives 6 with key F5.
-                string[] keys = this.txtHotkey.Text.Split(new char[] { '+' });
-                int k_ID = 0;
-                Keys key = Keys.None;
-                KeysConverter kc = new KeysConverter();
-                foreach (string k in keys)
-                {
-                    if (k.Trim() == "Ctrl")
-                    {
-                        k_ID = k_ID + 2;
-                    }
-                    else if (k.Trim() == "Alt")
-                    {
-                        k_ID++;
-                    }
-                    else if (k.Trim() == "Shift")
-                    {
-                        k_ID = k_ID + 4;
-                    }
-                    else
-                    {
-                        key = key | ((Keys) kc.ConvertFromString(k.Trim()));
-                    }
-                }
                 try
                 {
+                    // "Ctrl + Shift + F5" splits into "Ctrl ", " Shift ", " F5". The modifier flags
+                    // are Alt=1, Ctrl=2 and Shift=4, so this gives 6 with key F5. A key name that
+                    // KeysConverter cannot parse is reported by the catch.
+                    string[] keys = this.txtHotkey.Text.Split(new char[] { '+' });
+                    int k_ID = 0;
+                    Keys key = Keys.None;
+                    KeysConverter kc = new KeysConverter();
+                    foreach (string k in keys)
+                    {
+                        if (k.Trim() == "Ctrl")
+                        {
+                            k_ID = k_ID + 2;
+                        }
+                        else if (k.Trim() == "Alt")
+                        {
+                            k_ID++;
+                        }
+                        else if (k.Trim() == "Shift")
+                        {
+                            k_ID = k_ID + 4;
+                        }
+                        else
+                        {
+                            key = key | ((Keys) kc.ConvertFromString(k.Trim()));
+                        }
+                    }
                     // Typing a hotkey only changes the caption. Registration happens only here,
                     // when the button is clicked.
                     HotKeyHelper.RegisterHotKey(FrmMain.Instance.Handle, Convert.ToInt32(this.txtItemName.Text.Replace("tileItem", "")), k_ID, key);

@@ -84,16 +84,24 @@ namespace Avatar
                     KeysConverter kc = new KeysConverter();
                     // Each "+"-separated part is either a modifier name or a key name that
                     // KeysConverter must parse. Key names are OR-ed together into one key value.
-                    foreach (string item in strAryHotkey)
+                    // A caption whose brackets name no key gets no hotkey; the load goes on.
+                    try
                     {
-                        if (item.Trim() == "Ctrl")
-                            intfsModifiers += 2;
-                        else if (item.Trim() == "Alt")
-                            intfsModifiers += 1;
-                        else if (item.Trim() == "Shift")
-                            intfsModifiers += 4;
-                        else
-                            intvk |= ((Keys)kc.ConvertFromString(item.Trim()));
+                        foreach (string item in strAryHotkey)
+                        {
+                            if (item.Trim() == "Ctrl")
+                                intfsModifiers += 2;
+                            else if (item.Trim() == "Alt")
+                                intfsModifiers += 1;
+                            else if (item.Trim() == "Shift")
+                                intfsModifiers += 4;
+                            else
+                                intvk |= ((Keys)kc.ConvertFromString(item.Trim()));
+                        }
+                    }
+                    catch (Exception)
+                    {
+                        continue;
                     }
                     // The hotkey id is the number after "tileItem" in the item name, so
                     // "tileItem12" registers id 12. Alt adds 1, Ctrl adds 2 and Shift adds 4, so

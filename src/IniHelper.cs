@@ -135,9 +135,10 @@ namespace Avatar
         /// </summary>
         public static void ClearAllSection()
         {
-            // A null section is passed to WritePrivateProfileString; what that does is left to the
-            // Win32 API.
+            // All-null arguments only flush the cached file, so the file is then emptied of its
+            // sections.
             WriteString(null, null, null);
+            System.IO.File.WriteAllText(file, "");
         }
 
         /// <summary>

@@ -56,17 +56,18 @@ namespace Avatar
         /// </summary>
         public static void ErrorLog(string str)
         {
-            //判断当前目录下是否存在Log目录，不存在就创建
-            if (!Directory.Exists("Log"))
+            //判断软件目录下是否存在Log目录，不存在就创建
+            string path = System.AppDomain.CurrentDomain.BaseDirectory + "Log";
+            if (!Directory.Exists(path))
             {
-                // This is a relative "Log" path, so it depends on the current directory, unlike
-                // Log, which uses BaseDirectory.
-                Directory.CreateDirectory("Log");
+                // Like Log, this uses BaseDirectory, so it does not depend on the current
+                // directory.
+                Directory.CreateDirectory(path);
             }
 
             string filePath = string.Format("Error_{0}{1}", DateTime.Now.ToString("yyyy-MM-dd"), ".txt");
             //写入文件
-            using (StreamWriter sw = new StreamWriter("Log\\" + filePath, true))
+            using (StreamWriter sw = new StreamWriter(path + "\\" + filePath, true))
             {
                 sw.WriteLine("************************************" + DateTime.Now.ToString("HH:mm:ss") + "************************************");
                 sw.WriteLine(str);

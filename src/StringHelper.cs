@@ -16,8 +16,8 @@ namespace Avatar
         {
             // Formatting with three decimals and then dropping the point means digits are counted
             // from the thousandths place. For example, 98.76 becomes "98760", nDigit 1 gives "0"
-            // and nDigit 5 gives "9". This assumes '.' is the culture's decimal separator.
-            string str = number.ToString("F3").Replace(".", ""); //98760
+            // and nDigit 5 gives "9". The invariant culture makes '.' the decimal separator.
+            string str = number.ToString("F3", System.Globalization.CultureInfo.InvariantCulture).Replace(".", ""); //98760
             int nAllCount = str.Length;
             if (nDigit <= nAllCount) return str.Substring(nAllCount - nDigit, 1);
             else if (nDigit == nAllCount + 1) return "￥";

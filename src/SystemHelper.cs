@@ -106,13 +106,18 @@ namespace Avatar
             };
             //启动cmd
             proc.Start();
+            //错误输出在后台读走，免得写满管道后cmd卡住
+            proc.BeginErrorReadLine();
             //执行cmd命令
             cmd = string.IsNullOrEmpty(cmd) ? "exit" : cmd + "&exit";
             proc.StandardInput.WriteLine(cmd);
             //标识输入流已结束
             proc.StandardInput.AutoFlush = true;
             //获取执行结果
-            return proc.StandardOutput.ReadToEnd();//读取进程的输出
+            string output = proc.StandardOutput.ReadToEnd();//读取进程的输出
+            proc.WaitForExit();
+            proc.Close();
+            return output;
         }
 
         /// <summary>

@@ -26,6 +26,9 @@ namespace Avatar.Tests
                 IniHelper.ClearSection("音效");
                 Assert.Equal("", IniHelper.GetString("音效", "按钮"));
                 Assert.True(IniHelper.GetBoolean("Main", "Other"));
+
+                IniHelper.ClearAllSection();
+                Assert.Equal("gone", IniHelper.GetString("Main", "Other", "gone"));
             });
         }
     }

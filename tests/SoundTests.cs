@@ -89,6 +89,13 @@ namespace Avatar.Tests
             {
                 FrmMain main = ui.StartMain();
                 Ui.WriteSound("3多人笑声.mp3", 1);
+                // A caption in brackets that names no key, on a tile before the one with the hot key.
+                ui.On<FrmItem>(f =>
+                {
+                    f.txtItemText.Text = "主持笑声[掌声]";
+                    f.btnClose.PerformClick();
+                });
+                Ui.Raise(main.tileControl1, "RightItemClick", new TileItemEventArgs(Tile(main, "tileItem1")));
                 ui.On<FrmItem>(f =>
                 {
                     Ui.Call(f.txtHotkey, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.B));
@@ -106,6 +113,14 @@ namespace Avatar.Tests
                 main = ui.StartMain();
                 Assert.Equal("多人笑声\r[Ctrl + B]", Tile(main, "tileItem3").Text);
                 Assert.Contains("3多人笑声.mp3", Played(() => Ui.Press("ctrl+b")));
+                ui.On<FrmItem>(f =>
+                {
+                    Assert.Equal("掌声", f.txtHotkey.Text);
+                    Ui.Raise(f.txtHotkey, "ButtonClick", new ButtonPressedEventArgs(f.txtHotkey.Properties.Buttons[0]));
+                    f.btnClose.PerformClick();
+                });
+                Ui.Raise(main.tileControl1, "RightItemClick", new TileItemEventArgs(Tile(main, "tileItem1")));
+                Assert.StartsWith("设置快捷键失败：", ui.Messages.Last());
                 ui.On<FrmItem>(f =>
                 {
                     Assert.Equal("Ctrl + B", f.txtHotkey.Text);
