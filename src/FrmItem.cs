@@ -60,7 +60,7 @@ namespace Avatar
             // Esc so it is never captured as a hotkey.
             if (e.KeyCode == Keys.Escape)
             {
-                base.Close();
+                this.Close();
             }
         }
 
@@ -174,7 +174,7 @@ namespace Avatar
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void txtHotkey_KeyDown(object sender, KeyEventArgs e)
@@ -182,8 +182,6 @@ namespace Avatar
             if (e.KeyCode != Keys.Escape)
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Length = 0;
-                sb.Append("");
                 if (e.Modifiers != Keys.None)
                 {
                     if (e.Control)
@@ -199,12 +197,12 @@ namespace Avatar
                         sb.Append("Shift + ");
                     }
                 }
-                // Accepts Keys 0x21–0x28 (PageUp through Down arrow), A–Z and F1–F12 as they are.
+                // Accepts PageUp through the Down arrow, A–Z and F1–F12 as they are.
                 // Digits become "D0".."D9" and drop the "D". Any other key adds nothing and leaves
                 // a trailing "+", which KeyUp clears.
-                if ((((int)e.KeyCode < 0x21) || ((int)e.KeyCode > 40)) && ((((int)e.KeyCode < 0x41) || ((int)e.KeyCode > 90)) && (((int)e.KeyCode < 0x70) || ((int)e.KeyCode > 0x7b))))
+                if ((e.KeyCode < Keys.PageUp || e.KeyCode > Keys.Down) && (e.KeyCode < Keys.A || e.KeyCode > Keys.Z) && (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F12))
                 {
-                    if (((int)e.KeyCode >= 0x30) && ((int)e.KeyCode <= 0x39))
+                    if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
                     {
                         sb.Append(e.KeyCode.ToString().Substring(1));
                     }
@@ -225,9 +223,8 @@ namespace Avatar
             if (e.KeyCode != Keys.Escape)
             {
                 // A text ending in "+" means only modifiers were held, so no hotkey is kept.
-                string str = this.txtHotkey.Text.TrimEnd(new char[0]);
-                int len = str.Length;
-                if (len >= 1)
+                string str = this.txtHotkey.Text.TrimEnd();
+                if (str.Length >= 1)
                 {
                     string strLast = str.Substring(str.Length - 1);
                     if (strLast == "+")
@@ -277,32 +274,32 @@ namespace Avatar
                     // "Ctrl + Shift + F5" splits into "Ctrl ", " Shift ", " F5". The modifier flags
                     // are Alt=1, Ctrl=2 and Shift=4, so this gives 6 with key F5. A key name that
                     // KeysConverter cannot parse is reported by the catch.
-                    string[] keys = this.txtHotkey.Text.Split(new char[] { '+' });
-                    int k_ID = 0;
+                    string[] keys = this.txtHotkey.Text.Split('+');
+                    int modifiers = 0;
                     Keys key = Keys.None;
                     KeysConverter kc = new KeysConverter();
                     foreach (string k in keys)
                     {
                         if (k.Trim() == "Ctrl")
                         {
-                            k_ID = k_ID + 2;
+                            modifiers += (int)HotKeyHelper.KeyModifiers.Ctrl;
                         }
                         else if (k.Trim() == "Alt")
                         {
-                            k_ID++;
+                            modifiers += (int)HotKeyHelper.KeyModifiers.Alt;
                         }
                         else if (k.Trim() == "Shift")
                         {
-                            k_ID = k_ID + 4;
+                            modifiers += (int)HotKeyHelper.KeyModifiers.Shift;
                         }
                         else
                         {
-                            key = key | ((Keys) kc.ConvertFromString(k.Trim()));
+                            key |= (Keys)kc.ConvertFromString(k.Trim());
                         }
                     }
                     // Typing a hotkey only changes the caption. Registration happens only here,
                     // when the button is clicked.
-                    HotKeyHelper.RegisterHotKey(FrmMain.Instance.Handle, Convert.ToInt32(this.txtItemName.Text.Replace("tileItem", "")), k_ID, key);
+                    HotKeyHelper.RegisterHotKey(FrmMain.Instance.Handle, Convert.ToInt32(this.txtItemName.Text.Replace("tileItem", "")), modifiers, key);
                     MB.Info("设置快捷键成功！");
                 }
                 catch (Exception ex)

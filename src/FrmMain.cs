@@ -11,8 +11,7 @@ namespace Avatar
 
         public FrmMain()
         {
-            // Instance is set before InitializeComponent so that the load code can reach
-            // tileControl1 through it.
+            // FrmItem and FrmSetting reach tileControl1 through Instance.
             Instance = this;
             InitializeComponent();
             this.Width = IniHelper.GetInt("Main", "FormWidth", this.Width);
@@ -26,28 +25,28 @@ namespace Avatar
             CheckLoveDollars();
             string itemText = "";
             //客户自定义tileItem Tag(音效文件),Form加载时优先取配置不为空的值。若配置值为空，则将设计器中的Tag值写到Ini中（只会写一次）
-            for (int i = 0; i < Instance.tileControl1.Groups.Count; i++)
+            for (int i = 0; i < tileControl1.Groups.Count; i++)
             {
-                for (int j = 0; j < Instance.tileControl1.Groups[i].Items.Count; j++)
+                for (int j = 0; j < tileControl1.Groups[i].Items.Count; j++)
                 {
                     // A non-empty saved value wins over the designer Tag. An empty one is replaced
                     // by the designer Tag, so this write happens only once per item.
-                    itemText = IniHelper.GetString("Main", Instance.tileControl1.Groups[i].Items[j].Name, "");
+                    itemText = IniHelper.GetString("Main", tileControl1.Groups[i].Items[j].Name, "");
                     if (!string.IsNullOrEmpty(itemText))
-                        Instance.tileControl1.Groups[i].Items[j].Tag = itemText;
+                        tileControl1.Groups[i].Items[j].Tag = itemText;
                     else
-                        IniHelper.WriteString("Main", Instance.tileControl1.Groups[i].Items[j].Name, Convert.ToString(Instance.tileControl1.Groups[i].Items[j].Tag));
+                        IniHelper.WriteString("Main", tileControl1.Groups[i].Items[j].Name, Convert.ToString(tileControl1.Groups[i].Items[j].Tag));
                 }
             }
             //客户自定义tileItem BackColor和ForeColor
-            for (int i = 0; i < Instance.tileControl1.Groups.Count; i++)
+            for (int i = 0; i < tileControl1.Groups.Count; i++)
             {
-                for (int j = 0; j < Instance.tileControl1.Groups[i].Items.Count; j++)
+                for (int j = 0; j < tileControl1.Groups[i].Items.Count; j++)
                 {
                     // A missing colour key reads as "", which ColorTranslator.FromHtml turns into
                     // Color.Empty, so the tile keeps its default appearance.
-                    Instance.tileControl1.Groups[i].Items[j].AppearanceItem.Normal.BackColor = System.Drawing.ColorTranslator.FromHtml(IniHelper.GetString("Main", Instance.tileControl1.Groups[i].Items[j].Name + ".BackColor", ""));
-                    Instance.tileControl1.Groups[i].Items[j].AppearanceItem.Normal.ForeColor = System.Drawing.ColorTranslator.FromHtml(IniHelper.GetString("Main", Instance.tileControl1.Groups[i].Items[j].Name + ".ForeColor", ""));
+                    tileControl1.Groups[i].Items[j].AppearanceItem.Normal.BackColor = System.Drawing.ColorTranslator.FromHtml(IniHelper.GetString("Main", tileControl1.Groups[i].Items[j].Name + ".BackColor", ""));
+                    tileControl1.Groups[i].Items[j].AppearanceItem.Normal.ForeColor = System.Drawing.ColorTranslator.FromHtml(IniHelper.GetString("Main", tileControl1.Groups[i].Items[j].Name + ".ForeColor", ""));
                 }
             }
             // BASS must be set up before any stream is created. -1 picks the default device at
@@ -62,11 +61,11 @@ namespace Avatar
 
             string strText = "";
             string strHotkey = "";
-            for (int i = 0; i < Instance.tileControl1.Groups.Count; i++)
+            for (int i = 0; i < tileControl1.Groups.Count; i++)
             {
-                for (int j = 0; j < Instance.tileControl1.Groups[i].Items.Count; j++)
+                for (int j = 0; j < tileControl1.Groups[i].Items.Count; j++)
                 {
-                    strText = Instance.tileControl1.Groups[i].Items[j].Text;
+                    strText = tileControl1.Groups[i].Items[j].Text;
                     // Only items whose text contains "[...]" get a global hotkey. All other items
                     // can only be clicked.
                     if (strText.IndexOf("[") == -1)
@@ -79,8 +78,8 @@ namespace Avatar
                     }
 
                     string[] strAryHotkey = strHotkey.Split('+');
-                    int intfsModifiers = 0;
-                    Keys intvk = Keys.None;
+                    int modifiers = 0;
+                    Keys key = Keys.None;
                     KeysConverter kc = new KeysConverter();
                     // Each "+"-separated part is either a modifier name or a key name that
                     // KeysConverter must parse. Key names are OR-ed together into one key value.
@@ -90,13 +89,13 @@ namespace Avatar
                         foreach (string item in strAryHotkey)
                         {
                             if (item.Trim() == "Ctrl")
-                                intfsModifiers += 2;
+                                modifiers += (int)HotKeyHelper.KeyModifiers.Ctrl;
                             else if (item.Trim() == "Alt")
-                                intfsModifiers += 1;
+                                modifiers += (int)HotKeyHelper.KeyModifiers.Alt;
                             else if (item.Trim() == "Shift")
-                                intfsModifiers += 4;
+                                modifiers += (int)HotKeyHelper.KeyModifiers.Shift;
                             else
-                                intvk |= ((Keys)kc.ConvertFromString(item.Trim()));
+                                key |= (Keys)kc.ConvertFromString(item.Trim());
                         }
                     }
                     catch (Exception)
@@ -106,7 +105,7 @@ namespace Avatar
                     // The hotkey id is the number after "tileItem" in the item name, so
                     // "tileItem12" registers id 12. Alt adds 1, Ctrl adds 2 and Shift adds 4, so
                     // "[Ctrl+Alt+F1]" gives modifiers 3 and key F1.
-                    HotKeyHelper.RegisterHotKey(this.Handle, Convert.ToInt32(Instance.tileControl1.Groups[i].Items[j].Name.Replace("tileItem", "")), intfsModifiers, intvk);
+                    HotKeyHelper.RegisterHotKey(this.Handle, Convert.ToInt32(tileControl1.Groups[i].Items[j].Name.Replace("tileItem", "")), modifiers, key);
                 }
             }
             // The volume defaults to 80 on the track bar's 0-100 scale.
