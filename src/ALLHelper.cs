@@ -115,10 +115,10 @@ namespace Avatar
             LogData.SoftName = AHelper.SOFTNAME;
 
             //软件类型
-            LogData.Compile = "单机版";
+            LogData.Compile = App.COMPILE1;
 
             //软件版本
-            LogData.Version = "3.1";
+            LogData.Version = App.VERSION;
 
             //订购名称
             LogData.Title = ALLHelper.GetTitle();

@@ -29,7 +29,7 @@ namespace Avatar
 
         private void FrmRegMachine_Load(object sender, EventArgs e)
         {
-            this.Text = string.Format("注册软件-{0}/{1}/{2}", AHelper.SOFTNAME, "单机版", "3.1");
+            this.Text = string.Format("注册软件-{0}/{1}/{2}", AHelper.SOFTNAME, App.COMPILE1, App.VERSION);
 
             this.lblDifferent.Text = AHelper.TRIAL;
             this.txtMachine.Text = RegMachineHelper.GetMachine();                // 设置机器码
@@ -153,12 +153,12 @@ namespace Avatar
 
         private void picQQ_Click(object sender, EventArgs e)
         {
-            SystemHelper.OpenUrl(string.Format("http://wpa.qq.com/msgrd?v=3&uin={0}&site=qq&menu=yes", "10000001"));
+            SystemHelper.OpenUrl(string.Format(ALLHelper.URL_CONTACT_QQ, "10000001"));
         }
 
         private void picWangwang_Click(object sender, EventArgs e)
         {
-            SystemHelper.OpenUrl(string.Format("https://amos.alicdn.com/getcid.aw?spm=a1z10.1-c.w4073-1825931303.1.3cdf627eEIwy4H&groupid=0&v=2&site=cntaobao&s=1&charset=utf-8&uid={0}&fromid=cntaobao{0}", "vendor-support"));
+            SystemHelper.OpenUrl(string.Format(ALLHelper.URL_CONTACT_WANG, "vendor-support"));
         }
 
         private void picWrong_Click(object sender, EventArgs e)
