@@ -45,11 +45,11 @@ namespace Avatar
         /// <returns>子控件</returns>
         public static Control FindControl(Control fatherControl, string controlName)
         {
-            foreach (Control crtl in fatherControl.Controls)
+            foreach (Control ctrl in fatherControl.Controls)
             {
-                if (crtl.Name == controlName)
+                if (ctrl.Name == controlName)
                 {
-                    return (crtl);
+                    return ctrl;
                 }
             }
             return null;

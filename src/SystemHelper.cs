@@ -59,7 +59,7 @@ namespace Avatar
             // Matching is by process name only, so any other process with the same name, including
             // an unrelated one, counts as a running copy.
             string name = Process.GetCurrentProcess().ProcessName;
-            // Mono 把其他副本都列在运行时的名字下，Unix 上改数命令行运行 Avatar.exe 的进程
+            // Mono 把其他副本都列在运行时的名字下，Unix 上改为数命令行运行 Avatar.exe 的进程
             int count = Environment.OSVersion.Platform == PlatformID.Unix
                 ? Process.GetProcesses().Count(p => RunsFile(p.Id, name + ".exe"))
                 : Process.GetProcessesByName(name).Length;
